@@ -1,0 +1,7 @@
+namespace JalmeRix.TorvoNia
+{
+    public enum UIType
+    {
+        NewUI
+    }
+}
